@@ -1,0 +1,3 @@
+using UnityEngine;
+
+public partial class B_montana : MonoBehaviour { void Main(){}}
