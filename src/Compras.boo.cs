@@ -180,7 +180,7 @@ qw.valorado=config.valorado;
 qw.modoPlus=config.modoPlus;
 qw.jugadorPlus=config.jugadorPlus;
 qw.pantallaMuerte=config.pantallaMuerte;
-funcion.Music(funcion.cancionNueva);
+StartCoroutine(funcion.Cancion(funcion.cancion, true));
 GuardarConfig();
 }
 public virtual  void  Guardar (   ) {

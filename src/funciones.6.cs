@@ -127,6 +127,9 @@ public partial class funciones : MonoBehaviour {
     pantalla.menuTexto.reanudar.text = qw.menuReanudar[qw.idioma];
     pantalla.menuTexto.nuevo.text = qw.menuNuevo[qw.idioma];
     pantalla.menuTexto.nuevoPlus.text = RuntimeServices.op_Addition(qw.menuNuevo[qw.idioma]," +");
+    pantalla.menuTexto.salir.text = qw.menuSalir[qw.idioma];
+    pantalla.menuTexto.cartas.text = qw.menuCartas[qw.idioma];
+    pantalla.menuTexto.configuracion.text = qw.menuConfiguracion[qw.idioma];
     pantalla.menuTexto.velocidad.text = qw.menuVelocidad[qw.idioma];
     pantalla.menuTexto.idioma.text = qw.menuIdioma[qw.idioma];
     pantalla.menuTexto.musica.text = qw.menuMusica[qw.idioma];
@@ -212,7 +215,7 @@ public partial class funciones : MonoBehaviour {
       textoZonaMapa[i].text = qw.mapaZona[i,qw.idioma];
     }
     pantalla.creditos.diseno.text = qw.creditosDiseno[qw.idioma];
-    pantalla.creditos.evi.text = qw.creditosEvi[qw.idioma];
+    pantalla.creditos.lansavex.text = qw.creditosEvi[qw.idioma];
     pantalla.creditos.sonidos.text = qw.creditosSonidos[qw.idioma];
     pantalla.creditos.especial.text = qw.creditosEspecial[qw.idioma];
     pantalla.valorarTexto.text = qw.valorarAviso[qw.idioma];
