@@ -49,6 +49,11 @@ public class Anfitrion
 		Motor.Reiniciar();
 		escena = indice == 0 ? Escena.Carga() : Escena.Juego();
 		SceneManager.Activar(indice);
+		if (indice == 1)
+		{
+			var fallo = qw.boton.onPurchaseFailed;
+			qw.boton.onPurchaseFailed = (producto, motivo) => { notas.Add($"La tienda rechaza la compra {producto.definition.id}: {motivo}"); fallo(producto, motivo); };
+		}
 		foreach (var componente in escena.componentes) Llamar(componente, "Awake");
 		foreach (var componente in escena.componentes) Llamar(componente, "Start");
 	}
@@ -110,6 +115,9 @@ public class Anfitrion
 		HastaQuieto();
 		return Leer();
 	}
+
+	/// <summary>What the screen shows now.</summary>
+	public string Pantallazo() => vista.Pantallazo();
 
 	string Leer()
 	{

@@ -43,7 +43,7 @@ public class Vista
 		return texto.ToString();
 	}
 
-	void Linea(string linea) => texto.AppendLine("  " + Regex.Replace(linea, "<[^>]+>", "").Replace("\n", "\n    "));
+	void Linea(string linea) => texto.AppendLine("  " + Regex.Replace(linea, "</?(b|i|color[^>]*)>", "").Replace("\n", "\n    "));
 
 	void Titulo(string titulo) => texto.AppendLine($"[{titulo}]");
 
@@ -132,6 +132,7 @@ public class Vista
 			foreach (var credito in new[] { p.creditos.diseno, p.creditos.lansavex, p.creditos.sonidos, p.creditos.especial }) Linea(credito.text);
 		}
 		if (GUI.dibujados.Count > 0) Linea("Desarrollo: " + string.Join(" | ", GUI.dibujados.Distinct()));
+		if (f.finalCombates != 0) Linea($"Desarrollo: {f.finalCombates:0.##} combates de media en 100 mazos");
 	}
 
 	void Menu(a_global qw, funciones f, Pantalla p)
@@ -143,7 +144,7 @@ public class Vista
 		if (m.nuevoObj.activeSelf) Linea("[funciones IniciaNuevoBoton] " + m.nuevo.text);
 		if (m.nuevoPlusObj.activeSelf) Linea("[funciones IniciaNuevoBotonPlus] " + m.nuevoPlus.text);
 		Linea("[funciones SetCartasMenu] " + m.cartas.text);
-		Linea($"{m.configuracion.text}: {m.idioma.text} {qw.idDrop.value}, {m.velocidad.text} {anfitrion.combate.slider.value:0.##}, "
+		Linea($"{m.configuracion.text}: {m.idioma.text} {qw.idNombre[qw.idDrop.value]}, {m.velocidad.text} {anfitrion.combate.slider.value:0.##}, "
 			+ $"{m.musica.text} {f.musicaSlider.value:0.##}, {m.sonido.text} {f.sonidoSlider.value:0.##}");
 		Linea("[funciones Salir] " + m.salir.text);
 	}
@@ -158,6 +159,7 @@ public class Vista
 			Linea($"{objeto.textoCabecera.text}: {objeto.textoCuerpo.text}");
 			foreach (var ataque in objeto.textoAtaque.Where(t => t.text != "")) Linea("· " + ataque.text);
 		}
+		if (carta.ayudaObj.activeSelf) Linea("[funciones ActivarMapa] mapa / [funciones ActivarAyuda] ayuda / [funciones Menu true] menú");
 		if (!carta.visibleOpcion.activeSelf) return;
 		for (int i = 0; i < 5; i++) if (carta.botonOpcion[i].activeSelf) Linea($"[funciones Boton {i % 4}] {carta.textoOpcion[i].text}");
 	}
@@ -177,10 +179,12 @@ public class Vista
 				else if (icono.sprite == f.escudo) { escudoM++; if (icono.color.b > 0.5f && icono.color.r < 0.3f) escudo++; }
 			}
 			var estados = Enumerable.Range(0, 4).Where(k => p.retrato[j].estado[k].activeSelf).Select(k => qw.ayuda4[qw.idioma, 6 + k]);
-			Linea($"{(j == 0 ? "Tú" : "Enemigo")}: salud {salud}/{saludM}, armadura {escudo}/{escudoM}{(estados.Any() ? ", " + string.Join(", ", estados) : "")}");
+			var quien = j == 0 ? "Tú" : "Enemigo " + p.retrato[1].foto.sprite?.name.Split('.')[1];
+			Linea($"{quien}: salud {salud}/{saludM}, armadura {escudo}/{escudoM}{(estados.Any() ? ", " + string.Join(", ", estados) : "")}");
 			for (int i = 0; i < 5; i++) if (Visible(inventario.boton[i].imagen)) Linea($"  {huecos[i]}: {inventario.boton[i].textoCabecera.text}");
 		}
 		if (p.enemigoTexto.text != "") Linea(p.enemigoTexto.text);
+		if (p.ayudaAtaqueObj.activeSelf) Linea("[funciones ActivarAyuda] ayuda");
 		if (anfitrion.combate.comenzar || anfitrion.qw.jugador[0].salud <= 0 || anfitrion.qw.jugador[1].salud <= 0) return;
 		var mano = p.inventario[0];
 		var textos = new[] { mano.boton[0].textoAtaque[0], mano.boton[1].textoAtaque[0], mano.boton[1].textoAtaque[0], mano.boton[1].textoAtaque[1], null,

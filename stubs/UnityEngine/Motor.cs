@@ -88,7 +88,10 @@ namespace UnityEngine
 	public class AudioSource : Component
 	{
 		public AudioClip clip { get; set; }
-		public float volume { get; set; } = 1;
+		float volumen = 1;
+
+		// The engine keeps the volume between 0 and 1.
+		public float volume { get => volumen; set => volumen = Mathf.Clamp01(value); }
 		public bool isPlaying { get; private set; }
 		public readonly List<string> sueltos = new List<string>();
 
