@@ -157,7 +157,7 @@ public class Escena
 	{
 		foreach (var campo in destino.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public))
 		{
-			if (campo.IsNotSerialized) continue;
+			if (campo.IsDefined(typeof(NonSerializedAttribute))) continue;
 			var valor = Valor(campo.FieldType, $"{campo.DeclaringType.Name}.{campo.Name}", $"{ruta}.{campo.Name}", padre, destino is Component);
 			if (valor != null) campo.SetValue(destino, valor);
 			else if (campo.FieldType == typeof(string) && campo.GetValue(destino) == null) campo.SetValue(destino, "");
@@ -183,7 +183,7 @@ public class Escena
 			}
 			return lista;
 		}
-		if (tipo.IsClass && !tipo.IsArray && tipo.IsSerializable && tipo.Assembly == typeof(Cartas).Assembly && !typeof(Object).IsAssignableFrom(tipo))
+		if (tipo.IsClass && !tipo.IsArray && tipo.IsDefined(typeof(SerializableAttribute)) && tipo.Assembly == typeof(Cartas).Assembly && !typeof(Object).IsAssignableFrom(tipo))
 		{
 			var instancia = Activator.CreateInstance(tipo);
 			Rellenar(instancia, ruta, padre);

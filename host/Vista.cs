@@ -220,7 +220,7 @@ public class Vista
 		Titulo(f.textoMapaTitulo.text);
 		for (int i = 1; i < 5; i++) if (Visible(f.textoZonaMapa[i])) Linea("zona " + f.textoZonaMapa[i].text);
 		var nodos = new List<string> { f.textoMapaComienzo.text };
-		for (int b = 1; b <= f.total; b++) nodos.Add((f.puntoBordeObj[b].activeSelf ? "●" : "○") + " " + f.texto[b].text);
+		for (int b = 1; b <= f.total; b++) nodos.Add((f.puntoBordeObj[b].activeSelf ? "●" : "○") + (f.texto[b].text != "" ? " " + f.texto[b].text : ""));
 		Linea(string.Join(" → ", nodos) + " → " + f.textoMapaSalida.text);
 	}
 }
