@@ -32,6 +32,7 @@ public sealed class Partida : IDisposable
 	public funciones funcion => anfitrion.funcion;
 	public Pantalla vista => anfitrion.pantalla;
 	public Combate combate => anfitrion.combate;
+	public Compras compras => anfitrion.escena.Componente<Compras>();
 	public string Archivo(string nombre) => Path.Combine(carpeta, nombre);
 
 	public string Tocar(params string[] lineas)

@@ -27,7 +27,6 @@ namespace UnityEngine
 
 		public override bool Equals(object otro) => otro is Vector2 v && x == v.x && y == v.y;
 		public override int GetHashCode() => HashCode.Combine(x, y);
-		public override string ToString() => $"({x:0.##}, {y:0.##})";
 	}
 
 	public struct Vector3
@@ -49,7 +48,6 @@ namespace UnityEngine
 
 		public override bool Equals(object otro) => otro is Vector3 v && x == v.x && y == v.y && z == v.z;
 		public override int GetHashCode() => HashCode.Combine(x, y, z);
-		public override string ToString() => $"({x:0.##}, {y:0.##}, {z:0.##})";
 	}
 
 	public struct Vector4

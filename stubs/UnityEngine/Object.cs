@@ -154,18 +154,12 @@ namespace UnityEngine
 
 		static Vector3 Suma(Vector3 a, Vector3 b, int signo) => new Vector3(a.x + signo * b.x, a.y + signo * b.y, a.z + signo * b.z);
 
-		public Transform parent => padre;
-
-		public IEnumerable<Transform> Hijos => hijos;
-
 		public void SetParent(Transform parent)
 		{
 			padre?.hijos.Remove(this);
 			padre = parent;
 			padre?.hijos.Add(this);
 		}
-
-		public int GetSiblingIndex() => padre ? padre.hijos.IndexOf(this) : 0;
 
 		public void SetAsLastSibling()
 		{
