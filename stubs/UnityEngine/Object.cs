@@ -75,8 +75,6 @@ namespace UnityEngine
 				}
 			}
 		}
-
-		public override string ToString() => name;
 	}
 
 	public sealed class GameObject : Object
