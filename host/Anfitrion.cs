@@ -104,7 +104,7 @@ public class Anfitrion
 		return f.arranque > 0 || f.mapeando > 0 || f.fundido > 0 || f.moverCartas || f.mostarCarta || f.ocultarCarta
 			|| (f.introduccion > 0 && f.introduccion < 32) || f.pasandoSuperiorI > 0 || f.entradaEnemigoI > 0
 			|| (f.pasandoFinI > 0 && f.pasandoFinI != 2.6f) || f.pasandoI > 0 || f.pasandoCartaI > 0 || f.mostrarAvisoMenu > 0
-			|| f.golpe.Any(g => g != Vector2.zero) || f.golpeArm.Any(g => g != Vector2.zero)
+			|| f.golpe.Any(g => g != Vector2.zero) || f.golpeArm.Any(g => g != Vector2.zero) || f.moverVector.y > 0 || f.moverArmVector.y > 0
 			|| combate.comenzar || (combate.muerto && combate.contador < 4) || Motor.Pendientes > 0;
 	}
 

@@ -119,6 +119,7 @@ public class Escena
 		funcion.musicaSlider.value = funcion.sonidoSlider.value = escena.Componente<Combate>().slider.value = 1;
 		funcion.posicionFicha = new[] { new Vector2(0.5f, 0.05f), new Vector2(0.3f, 0.25f), new Vector2(0.65f, 0.45f), new Vector2(0.35f, 0.65f), new Vector2(0.6f, 0.88f) };
 		foreach (var pista in funcion.intro.Concat(funcion.loop)) pista.length = 2;
+		foreach (var hueco in pantalla.inventario.SelectMany(i => i.boton)) hueco.imagen.color = new Color(1, 1, 1, 0);
 
 		// The prefabs that funciones copies.
 		funcion.cartaPrefab = escena.Prefab("cartaPrefab", typeof(Image), typeof(Cartas));

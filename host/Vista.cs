@@ -79,7 +79,11 @@ public class Vista
 		{
 			if (p.superior.visible.activeSelf) Titulo($"Cabecera: {p.superior.texto.text}");
 			if (p.cartaAtaque.visible.activeSelf) Lucha(qw, p);
-			else if (p.cartas.activeSelf && p.carta[f.actual].visible.activeSelf) Lugar(f, p.carta[f.actual]);
+			else if (p.cartas.activeSelf && p.carta[f.actual].visible.activeSelf)
+			{
+				Lugar(f, p.carta[f.actual]);
+				Jugador(qw, p, 0);
+			}
 			if (p.avisoMenuObj.activeSelf && Visible(p.avisoMenuTexto)) Linea(p.avisoMenuTexto.text);
 		}
 		if (p.tutorialObjeto.activeSelf)
@@ -167,22 +171,8 @@ public class Vista
 	void Lucha(a_global qw, Pantalla p)
 	{
 		Titulo("Combate");
-		var huecos = new[] { "hechizo", "mano izquierda", "armadura", "mano derecha", "objeto" };
-		for (int j = 0; j < 2; j++)
-		{
-			var inventario = p.inventario[j];
-			var f = anfitrion.funcion;
-			int salud = 0, saludM = 0, escudo = 0, escudoM = 0;
-			foreach (var icono in inventario.salud.Where(Visible))
-			{
-				if (icono.sprite == f.corazon) { saludM++; if (icono.color.r > 0.5f && icono.color.g < 0.3f) salud++; }
-				else if (icono.sprite == f.escudo) { escudoM++; if (icono.color.b > 0.5f && icono.color.r < 0.3f) escudo++; }
-			}
-			var estados = Enumerable.Range(0, 4).Where(k => p.retrato[j].estado[k].activeSelf).Select(k => qw.ayuda4[qw.idioma, 6 + k]);
-			var quien = j == 0 ? "Tú" : "Enemigo " + p.retrato[1].foto.sprite?.name.Split('.')[1];
-			Linea($"{quien}: salud {salud}/{saludM}, armadura {escudo}/{escudoM}{(estados.Any() ? ", " + string.Join(", ", estados) : "")}");
-			for (int i = 0; i < 5; i++) if (Visible(inventario.boton[i].imagen)) Linea($"  {huecos[i]}: {inventario.boton[i].textoCabecera.text}");
-		}
+		Jugador(qw, p, 0);
+		Jugador(qw, p, 1);
 		if (p.enemigoTexto.text != "") Linea(p.enemigoTexto.text);
 		if (p.ayudaAtaqueObj.activeSelf) Linea("[funciones ActivarAyuda] ayuda");
 		if (anfitrion.combate.comenzar || anfitrion.qw.jugador[0].salud <= 0 || anfitrion.qw.jugador[1].salud <= 0) return;
@@ -192,6 +182,24 @@ public class Vista
 		for (int i = 0; i < 9; i++)
 			if (mano.ataqueObjeto[i].activeSelf && mano.ataqueBoton[i].interactable)
 				Linea($"[Combate Boton {i}] {textos[i]?.text ?? qw.ayuda4[qw.idioma, 4]}");
+	}
+
+	// Health and armour as the icons show them, the states, and the equipment.
+	void Jugador(a_global qw, Pantalla p, int j)
+	{
+		var huecos = new[] { "hechizo", "mano izquierda", "armadura", "mano derecha", "objeto" };
+		var inventario = p.inventario[j];
+		var f = anfitrion.funcion;
+		int salud = 0, saludM = 0, escudo = 0, escudoM = 0;
+		foreach (var icono in inventario.salud.Where(Visible))
+		{
+			if (icono.sprite == f.corazon) { saludM++; if (icono.color.r > 0.5f && icono.color.g < 0.3f) salud++; }
+			else if (icono.sprite == f.escudo) { escudoM++; if (icono.color.b > 0.5f && icono.color.r < 0.3f) escudo++; }
+		}
+		var estados = Enumerable.Range(0, 4).Where(k => p.retrato[j].estado[k].activeSelf).Select(k => qw.ayuda4[qw.idioma, 6 + k]);
+		var quien = j == 0 ? "Tú" : "Enemigo " + p.retrato[1].foto.sprite?.name.Split('.')[1];
+		Linea($"{quien}: salud {salud}/{saludM}, armadura {escudo}/{escudoM}{(estados.Any() ? ", " + string.Join(", ", estados) : "")}");
+		for (int i = 0; i < 5; i++) if (Visible(inventario.boton[i].imagen)) Linea($"  {huecos[i]}: {inventario.boton[i].textoCabecera.text}");
 	}
 
 	void Muerte(Pantalla p)
