@@ -30,7 +30,7 @@ public class Vista
 		eventosVistos = Analytics.eventos.Count;
 		foreach (var anuncio in Advertisement.mostrados.Skip(anunciosVistos)) resultado.AppendLine($"  Anuncio mostrado {anuncio}");
 		anunciosVistos = Advertisement.mostrados.Count;
-		foreach (var nota in anfitrion.notas) resultado.AppendLine("  " + nota);
+		foreach (var nota in anfitrion.notas.Distinct()) resultado.AppendLine("  " + nota);
 		anfitrion.notas.Clear();
 		return resultado.ToString();
 	}

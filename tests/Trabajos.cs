@@ -111,14 +111,21 @@ public class Trabajos
 		Assert.Equal("FIST", partida.vista.inventario[0].boton[1].textoCabecera.text);
 	}
 
-	// The first fight of seed 1 is a wolf, after a club was taken into the right hand.
-	static Partida HastaElLobo()
+	// Seed 1 offers a club on the way: taken into the right hand.
+	static Partida ConLaMaza()
 	{
 		var partida = new Partida();
 		partida.NuevoJuego();
 		partida.Desarrollo();
 		partida.HastaFinDelMazo("Take it");
 		partida.Tocar("funciones Boton 0", "funciones Lado 1");
+		return partida;
+	}
+
+	// Then the first fight of seed 1 is a wolf.
+	static Partida HastaElLobo()
+	{
+		var partida = ConLaMaza();
 		Assert.Contains("LONELY WOLF", partida.HastaFinDelMazo("] Fight"));
 		partida.Tocar("funciones Boton 0");
 		return partida;
@@ -161,11 +168,7 @@ public class Trabajos
 	[Fact]
 	public void ContinuarUnaPartidaGuardada()
 	{
-		using var partida = new Partida();
-		partida.NuevoJuego();
-		partida.Desarrollo();
-		partida.HastaFinDelMazo("Take it");
-		partida.Tocar("funciones Boton 0", "funciones Lado 1");
+		using var partida = ConLaMaza();
 		var titulo = partida.vista.carta[partida.funcion.actual].textoCabecera.text;
 		partida.Nueva();
 		partida.Tocar("Guardador Cargar");
@@ -190,11 +193,8 @@ public class Trabajos
 	[Fact]
 	public void FinalConTodasLasCartasAbreLaPartidaPlusConElEquipo()
 	{
-		using var partida = new Partida();
-		partida.NuevoJuego();
-		partida.Desarrollo();
-		partida.HastaFinDelMazo("Take it");
-		partida.Tocar("funciones Boton 0", "funciones Lado 1", "gui 4");
+		using var partida = ConLaMaza();
+		partida.Tocar("gui 4");
 		foreach (var mazo in partida.qw.con) for (int i = 0; i < 31; i++) mazo.conocida[i] = true;
 		Assert.Contains("You have reached your destiny", partida.Tocar("funciones IniciaIntroduccion 1"));
 		partida.Tocar("funciones TrasIntroduccion", "Pantalla.introPantalla SetActive false", "funciones SiguienteCartaFin");
