@@ -25,6 +25,7 @@ public class Anfitrion
 	{
 		Directory.CreateDirectory(carpeta);
 		Application.persistentDataPath = carpeta;
+		Time.time = 0;
 		UnityEngine.Random.InitState(semilla);
 		Application.alAbrirURL = url => notas.Add("Abre la dirección " + url);
 		Application.alSalir = () => { notas.Add("La aplicación se cierra"); terminado = true; };

@@ -15,7 +15,12 @@ public class Vista
 	int eventosVistos;
 	int anunciosVistos;
 
-	public Vista(Anfitrion anfitrion) => this.anfitrion = anfitrion;
+	public Vista(Anfitrion anfitrion)
+	{
+		this.anfitrion = anfitrion;
+		eventosVistos = Analytics.eventos.Count;
+		anunciosVistos = Advertisement.mostrados.Count;
+	}
 
 	/// <summary>The screen, then what happened since the last screen.</summary>
 	public string Completa()
