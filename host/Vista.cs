@@ -112,8 +112,8 @@ public class Vista
 			Linea($"{p.cartaFin.textoCabecera.text}: {p.cartaFin.textoArea.text}");
 			if (p.cartaFin.boton.interactable) Linea("[funciones SiguienteCartaFin] continuar");
 		}
-		if (f.cartasFondo.activeSelf) Coleccion(qw, f);
-		if (f.mapa.activeSelf) Mapa(qw, f);
+		if (f.cartasFondo.activeSelf) Coleccion(f);
+		if (f.mapa.activeSelf) Mapa(f);
 		if (f.ayuda.activeSelf)
 		{
 			Titulo("Ayuda");
@@ -180,7 +180,7 @@ public class Vista
 		Jugador(qw, p, 1);
 		if (p.enemigoTexto.text != "") Linea(p.enemigoTexto.text);
 		if (p.ayudaAtaqueObj.activeSelf) Linea("[funciones ActivarAyuda] ayuda");
-		if (anfitrion.combate.comenzar || anfitrion.qw.jugador[0].salud <= 0 || anfitrion.qw.jugador[1].salud <= 0) return;
+		if (anfitrion.combate.comenzar || qw.jugador[0].salud <= 0 || qw.jugador[1].salud <= 0) return;
 		var mano = p.inventario[0];
 		var textos = new[] { mano.boton[0].textoAtaque[0], mano.boton[1].textoAtaque[0], mano.boton[1].textoAtaque[0], mano.boton[1].textoAtaque[1], null,
 			mano.boton[3].textoAtaque[0], mano.boton[3].textoAtaque[0], mano.boton[3].textoAtaque[1], mano.boton[4].textoAtaque[0] };
@@ -220,7 +220,7 @@ public class Vista
 		else Linea($"[funciones Recompensa false] {p.botonRecompensaNOTexto.text}");
 	}
 
-	void Coleccion(a_global qw, funciones f)
+	void Coleccion(funciones f)
 	{
 		Titulo($"Cartas: {f.nombreMazo.text} {f.numeroMazo.text}");
 		var carta = f.cartaS[f.posCartasV, f.posCartasV == 0 ? f.posCartasH + 1 : f.posCartasH];
@@ -228,7 +228,7 @@ public class Vista
 		if (f.bloqueo.activeSelf) Linea("(carta ampliada)");
 	}
 
-	void Mapa(a_global qw, funciones f)
+	void Mapa(funciones f)
 	{
 		Titulo(f.textoMapaTitulo.text);
 		for (int i = 1; i < 5; i++) if (Visible(f.textoZonaMapa[i])) Linea("zona " + f.textoZonaMapa[i].text);
