@@ -187,7 +187,7 @@ public class Combate : MonoBehaviour
 				// golpeando[este] guards the start of the strike so its animation, sound and any
 				// cast spell fire only once, even though this band covers many frames.
 				if (!golpeando [este]) {
-					ataqueC actual = null; actual = new ataqueC();
+					ataqueC actual = new ataqueC();
 					// Weapon actions are codes 1 to 7 except 4. An attack whose maximum damage is
 					// 0 starts nothing, and jumping to 1.5 skips straight to the damage stage.
 					if (ataque [otro].x > 0 && ataque [otro].x < 8 && ataque [otro].x != 4) {
@@ -581,7 +581,7 @@ public class Combate : MonoBehaviour
 	/// stages and then Dano.
 	/// </summary>
 	public virtual void Ataque(int recibe, int da, int bloq){
-		ataqueC actual = null; actual = new ataqueC();
+		ataqueC actual = new ataqueC();
 		int veneno = 0;
 		int bendicion = 0;
 		// Venomous weapons always add 2 turns of poison. Spells add their own venenosa amount.
@@ -1188,7 +1188,7 @@ public class Combate : MonoBehaviour
 	/// returned through Devolver.
 	/// </summary>
 	public virtual Vector4 PuedeAtacar(int num){
-		float[,] dano = null;dano = new float[2,2];
+		float[,] dano = new float[2,2];
 		int bendi = 0;
 		if (qw.jugador [num].bendicion > 0)
 			bendi = 1;
@@ -1206,7 +1206,7 @@ public class Combate : MonoBehaviour
 	}
 
 	public virtual Vector4 PuedeAturdir(int num){
-		float[,] aturdimiento = null;aturdimiento = new float[2,2];
+		float[,] aturdimiento = new float[2,2];
 		if (qw.jugador [num].aturdido > 0)
 			return new Vector4 (-1, -1, -1, 0);
 		for (int j = 0; j < 2; j++) {
@@ -1221,7 +1221,7 @@ public class Combate : MonoBehaviour
 	}
 
 	public virtual Vector4 PuedeDesviar(int num){
-		float[,] desviar = null;desviar = new float[2,2];
+		float[,] desviar = new float[2,2];
 		if (qw.jugador [num].aturdido > 0)
 			return new Vector4 (-1, -1, -1, 0);
 		for (int j = 0; j < 2; j++) {
@@ -1236,7 +1236,7 @@ public class Combate : MonoBehaviour
 	}
 
 	public virtual Vector4 PuedeBloquear(int num){
-		float[,] bloquear = null;bloquear = new float[2,2];
+		float[,] bloquear = new float[2,2];
 		if (qw.jugador [num].aturdido > 0)
 			return new Vector4 (-1, -1, -1, 0);
 		for (int j = 0; j < 2; j++) {
@@ -1251,7 +1251,7 @@ public class Combate : MonoBehaviour
 	}
 
 	public virtual  Vector4 PuedeEsquivar(int num){
-		float[,] esquiva = null;esquiva = new float[2,2];
+		float[,] esquiva = new float[2,2];
 		if (qw.jugador [num].aturdido > 0)
 			return new Vector4 (-1, -1, -1, 0);
 		for (int j = 0; j < 2; j++) {

@@ -46,13 +46,11 @@ public virtual  void  Start (   ) {
 escala=canvas.referenceResolution.y/Screen.height;
 }
 public virtual  void  Empieza ( UnityEngine.EventSystems.BaseEventData data  ) {
-UnityEngine.EventSystems.PointerEventData puntero = default(UnityEngine.EventSystems.PointerEventData);
-puntero = (  data ) as UnityEngine.EventSystems.PointerEventData;
+UnityEngine.EventSystems.PointerEventData puntero = data as UnityEngine.EventSystems.PointerEventData;
 diferencia=transform.localPosition.y/escala-puntero.position.y;
 }
 public virtual  void  Arrastra ( UnityEngine.EventSystems.BaseEventData data  ) {
-UnityEngine.EventSystems.PointerEventData puntero = default(UnityEngine.EventSystems.PointerEventData);
-puntero = (  data ) as UnityEngine.EventSystems.PointerEventData;
+UnityEngine.EventSystems.PointerEventData puntero = data as UnityEngine.EventSystems.PointerEventData;
 Vector3 posicion;
 if ( ! (transform.localPosition.y < -Screen.height*escala/2) )
 if ( ! (transform.localPosition.y > Screen.height*escala/2) ) {

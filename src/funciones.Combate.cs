@@ -14,8 +14,7 @@ public partial class funciones : MonoBehaviour {
 		// Slot 1 is always the enemy; it is wiped first so nothing from the previous fight
 		// survives if this creature has no spell, armour or item.
 		LimpiarJugador(1);
-		criaturaC recurso=null; 
-		recurso=qw.zona[(int)qw.cartaActual.y].criatura[(int)qw.cartaActual.z];
+		criaturaC recurso=qw.zona[(int)qw.cartaActual.y].criatura[(int)qw.cartaActual.z];
 		Debug.Log("Criatura poner, numero :" + recurso.numero);
 		int raniA;
 		// The spread shrinks as the creature's base value rises: ran 40 gives raniA 32, ran 90

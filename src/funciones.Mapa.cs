@@ -252,7 +252,6 @@ public partial class funciones : MonoBehaviour
 	public virtual void SetLineaMapa()
 	{
 		float f;
-		f=default(float);
 
 		total=0;
 		//Obtenemos el total de cartas que se usarpa en el mapa, parará cuando llegue a 30 que es una carta final
@@ -274,7 +273,6 @@ public partial class funciones : MonoBehaviour
 
 		RectTransform rect=null;
 		int b;
-		b=default(int);
 
 		//Unión de líneas entre cada mazo
 		for(b=1;b<total+1;b++)

@@ -18,8 +18,8 @@ public partial class funciones : MonoBehaviour {
   /// </summary>
   public virtual void CalculaJugador(int num) //calcula la armadura con el total de las cartas
   {
-    string texto = default(string);
-    int total = default(int);
+    string texto = null;
+    int total = 0;
     // The armour card is the base: it sets total instead of adding. With no armour card, total
     // starts at 0.
     if( qw.jugador[num].prote.imagen )
@@ -63,7 +63,7 @@ public partial class funciones : MonoBehaviour {
   /// </summary>
   public virtual void LimpiarJugador(int num) //limpia las cartas de la partida
   {
-    int i = default(int);
+    int i = 0;
     qw.jugador[num].hechizo = new hechizoC();
     qw.jugador[num].prote = new proteC();
     qw.jugador[num].objeto = new objetoC();
@@ -357,7 +357,7 @@ public partial class funciones : MonoBehaviour {
   /// <param name="introVideo">0, empieza el juego. 1, ganó y histotia de todos los personajes.
   ///    2 perdió. 3, ganó en plus.</param>
   public virtual void IniciaIntroduccion(int introVideo) {
-    int i = default(int);
+    int i = 0;
     if( introVideo==0 )
     {
       // Only a new game sets qw.extra1 to 4. The ending videos leave it as it is.
